@@ -1,0 +1,7 @@
+// Stands in for the Unity engine.
+namespace UnityEngine.UI;
+
+public class Text
+{
+    public string text;
+}
