@@ -28,7 +28,6 @@ public class Robot : MonoBehaviour
 
     private void UpdateTrashText()
     {
-        string text = "T R A S H = " + totalTrashes;
-        trashText.text = text;
+        trashText.text = "T R A S H = " + totalTrashes;
     }
 }
